@@ -1,0 +1,1024 @@
+namespace Steel_db._AISCdatabase_v14_0DataSetTableAdapters {
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    public partial class MTableAdapter : global::System.ComponentModel.Component {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(string EDI_Std_Nomenclature, string AISC_MANUAL_LABEL, System.Nullable<double> A, string T_F, System.Nullable<double> W, System.Nullable<double> D, System.Nullable<double> ddet, System.Nullable<double> BF, string Ht, string OD, System.Nullable<double> bfdet, string B, string ID, System.Nullable<double> TW, System.Nullable<double> TF, System.Nullable<double> twdet, System.Nullable<double> _twdet_2, System.Nullable<double> tfdet, string T, string tnom, string tdes, System.Nullable<double> K1, System.Nullable<double> KDES, System.Nullable<double> kdet, string eo, string X, string Y, System.Nullable<double> _bf_2tf, string xp, string yp, string _b_t, string _D_t, System.Nullable<double> _h_tw, string _Ht_t, System.Nullable<double> IX, System.Nullable<double> ZX, System.Nullable<double> SX, System.Nullable<double> RX, System.Nullable<double> IY, System.Nullable<double> ZY, System.Nullable<double> SY, System.Nullable<double> RY, string Iz, System.Nullable<double> J, string RZ, string Sz, System.Nullable<double> CW, string C, System.Nullable<double> Wno, System.Nullable<double> Sw1, System.Nullable<double> Qf, string Sw2, string Sw3, string H, System.Nullable<double> Qw, string R0, string _tan_α_, string Qs, string Iw, string SwA, string SwB, string SwC, string SzA, System.Nullable<double> rts, string SzB, string SzC, System.Nullable<double> ho, System.Nullable<double> Field70, string PA, string PB, System.Nullable<double> Field71, int Original_ID1, string Original_EDI_Std_Nomenclature, string Original_AISC_MANUAL_LABEL, System.Nullable<double> Original_A, string Original_T_F, System.Nullable<double> Original_W, System.Nullable<double> Original_D, System.Nullable<double> Original_ddet, System.Nullable<double> Original_BF, string Original_Ht, string Original_OD, System.Nullable<double> Original_bfdet, string Original_B, string Original_ID, System.Nullable<double> Original_TW, System.Nullable<double> Original_TF, System.Nullable<double> Original_twdet, System.Nullable<double> _Original_twdet_2, System.Nullable<double> Original_tfdet, string Original_T, string Original_tnom, string Original_tdes, System.Nullable<double> Original_K1, System.Nullable<double> Original_KDES, System.Nullable<double> Original_kdet, string Original_eo, string Original_X, string Original_Y, System.Nullable<double> _Original_bf_2tf, string Original_xp, string Original_yp, string _Original_b_t, string _Original_D_t, System.Nullable<double> _Original_h_tw, string _Original_Ht_t, System.Nullable<double> Original_IX, System.Nullable<double> Original_ZX, System.Nullable<double> Original_SX, System.Nullable<double> Original_RX, System.Nullable<double> Original_IY, System.Nullable<double> Original_ZY, System.Nullable<double> Original_SY, System.Nullable<double> Original_RY, string Original_Iz, System.Nullable<double> Original_J, string Original_RZ, string Original_Sz, System.Nullable<double> Original_CW, string Original_C, System.Nullable<double> Original_Wno, System.Nullable<double> Original_Sw1, System.Nullable<double> Original_Qf, string Original_Sw2, string Original_Sw3, string Original_H, System.Nullable<double> Original_Qw, string Original_R0, string _Original_tan_α_, string Original_Qs, string Original_Iw, string Original_SwA, string Original_SwB, string Original_SwC, string Original_SzA, System.Nullable<double> Original_rts, string Original_SzB, string Original_SzC, System.Nullable<double> Original_ho, System.Nullable<double> Original_Field70, string Original_PA, string Original_PB, System.Nullable<double> Original_Field71) {
+            if ((EDI_Std_Nomenclature == null)) {
+                this.Adapter.UpdateCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[0].Value = ((string)(EDI_Std_Nomenclature));
+            }
+            if ((AISC_MANUAL_LABEL == null)) {
+                this.Adapter.UpdateCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[1].Value = ((string)(AISC_MANUAL_LABEL));
+            }
+            if ((A.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[2].Value = ((double)(A.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((T_F == null)) {
+                this.Adapter.UpdateCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[3].Value = ((string)(T_F));
+            }
+            if ((W.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[4].Value = ((double)(W.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            if ((D.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[5].Value = ((double)(D.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            if ((ddet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[6].Value = ((double)(ddet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            if ((BF.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[7].Value = ((double)(BF.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            if ((Ht == null)) {
+                this.Adapter.UpdateCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[8].Value = ((string)(Ht));
+            }
+            if ((OD == null)) {
+                this.Adapter.UpdateCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[9].Value = ((string)(OD));
+            }
+            if ((bfdet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[10].Value = ((double)(bfdet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            if ((B == null)) {
+                this.Adapter.UpdateCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[11].Value = ((string)(B));
+            }
+            if ((ID == null)) {
+                this.Adapter.UpdateCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[12].Value = ((string)(ID));
+            }
+            if ((TW.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[13].Value = ((double)(TW.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
+            if ((TF.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[14].Value = ((double)(TF.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[14].Value = global::System.DBNull.Value;
+            }
+            if ((twdet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[15].Value = ((double)(twdet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[15].Value = global::System.DBNull.Value;
+            }
+            if ((_twdet_2.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[16].Value = ((double)(_twdet_2.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[16].Value = global::System.DBNull.Value;
+            }
+            if ((tfdet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[17].Value = ((double)(tfdet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
+            if ((T == null)) {
+                this.Adapter.UpdateCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[18].Value = ((string)(T));
+            }
+            if ((tnom == null)) {
+                this.Adapter.UpdateCommand.Parameters[19].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[19].Value = ((string)(tnom));
+            }
+            if ((tdes == null)) {
+                this.Adapter.UpdateCommand.Parameters[20].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[20].Value = ((string)(tdes));
+            }
+            if ((K1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[21].Value = ((double)(K1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[21].Value = global::System.DBNull.Value;
+            }
+            if ((KDES.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[22].Value = ((double)(KDES.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[22].Value = global::System.DBNull.Value;
+            }
+            if ((kdet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[23].Value = ((double)(kdet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[23].Value = global::System.DBNull.Value;
+            }
+            if ((eo == null)) {
+                this.Adapter.UpdateCommand.Parameters[24].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[24].Value = ((string)(eo));
+            }
+            if ((X == null)) {
+                this.Adapter.UpdateCommand.Parameters[25].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[25].Value = ((string)(X));
+            }
+            if ((Y == null)) {
+                this.Adapter.UpdateCommand.Parameters[26].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[26].Value = ((string)(Y));
+            }
+            if ((_bf_2tf.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[27].Value = ((double)(_bf_2tf.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[27].Value = global::System.DBNull.Value;
+            }
+            if ((xp == null)) {
+                this.Adapter.UpdateCommand.Parameters[28].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[28].Value = ((string)(xp));
+            }
+            if ((yp == null)) {
+                this.Adapter.UpdateCommand.Parameters[29].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[29].Value = ((string)(yp));
+            }
+            if ((_b_t == null)) {
+                this.Adapter.UpdateCommand.Parameters[30].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[30].Value = ((string)(_b_t));
+            }
+            if ((_D_t == null)) {
+                this.Adapter.UpdateCommand.Parameters[31].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[31].Value = ((string)(_D_t));
+            }
+            if ((_h_tw.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[32].Value = ((double)(_h_tw.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[32].Value = global::System.DBNull.Value;
+            }
+            if ((_Ht_t == null)) {
+                this.Adapter.UpdateCommand.Parameters[33].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[33].Value = ((string)(_Ht_t));
+            }
+            if ((IX.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[34].Value = ((double)(IX.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[34].Value = global::System.DBNull.Value;
+            }
+            if ((ZX.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[35].Value = ((double)(ZX.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[35].Value = global::System.DBNull.Value;
+            }
+            if ((SX.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[36].Value = ((double)(SX.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[36].Value = global::System.DBNull.Value;
+            }
+            if ((RX.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[37].Value = ((double)(RX.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[37].Value = global::System.DBNull.Value;
+            }
+            if ((IY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[38].Value = ((double)(IY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[38].Value = global::System.DBNull.Value;
+            }
+            if ((ZY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[39].Value = ((double)(ZY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[39].Value = global::System.DBNull.Value;
+            }
+            if ((SY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[40].Value = ((double)(SY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[40].Value = global::System.DBNull.Value;
+            }
+            if ((RY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[41].Value = ((double)(RY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[41].Value = global::System.DBNull.Value;
+            }
+            if ((Iz == null)) {
+                this.Adapter.UpdateCommand.Parameters[42].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[42].Value = ((string)(Iz));
+            }
+            if ((J.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[43].Value = ((double)(J.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[43].Value = global::System.DBNull.Value;
+            }
+            if ((RZ == null)) {
+                this.Adapter.UpdateCommand.Parameters[44].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[44].Value = ((string)(RZ));
+            }
+            if ((Sz == null)) {
+                this.Adapter.UpdateCommand.Parameters[45].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[45].Value = ((string)(Sz));
+            }
+            if ((CW.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[46].Value = ((double)(CW.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[46].Value = global::System.DBNull.Value;
+            }
+            if ((C == null)) {
+                this.Adapter.UpdateCommand.Parameters[47].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[47].Value = ((string)(C));
+            }
+            if ((Wno.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[48].Value = ((double)(Wno.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[48].Value = global::System.DBNull.Value;
+            }
+            if ((Sw1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[49].Value = ((double)(Sw1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[49].Value = global::System.DBNull.Value;
+            }
+            if ((Qf.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[50].Value = ((double)(Qf.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[50].Value = global::System.DBNull.Value;
+            }
+            if ((Sw2 == null)) {
+                this.Adapter.UpdateCommand.Parameters[51].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[51].Value = ((string)(Sw2));
+            }
+            if ((Sw3 == null)) {
+                this.Adapter.UpdateCommand.Parameters[52].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[52].Value = ((string)(Sw3));
+            }
+            if ((H == null)) {
+                this.Adapter.UpdateCommand.Parameters[53].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[53].Value = ((string)(H));
+            }
+            if ((Qw.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[54].Value = ((double)(Qw.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[54].Value = global::System.DBNull.Value;
+            }
+            if ((R0 == null)) {
+                this.Adapter.UpdateCommand.Parameters[55].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[55].Value = ((string)(R0));
+            }
+            if ((_tan_α_ == null)) {
+                this.Adapter.UpdateCommand.Parameters[56].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[56].Value = ((string)(_tan_α_));
+            }
+            if ((Qs == null)) {
+                this.Adapter.UpdateCommand.Parameters[57].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[57].Value = ((string)(Qs));
+            }
+            if ((Iw == null)) {
+                this.Adapter.UpdateCommand.Parameters[58].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[58].Value = ((string)(Iw));
+            }
+            if ((SwA == null)) {
+                this.Adapter.UpdateCommand.Parameters[59].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[59].Value = ((string)(SwA));
+            }
+            if ((SwB == null)) {
+                this.Adapter.UpdateCommand.Parameters[60].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[60].Value = ((string)(SwB));
+            }
+            if ((SwC == null)) {
+                this.Adapter.UpdateCommand.Parameters[61].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[61].Value = ((string)(SwC));
+            }
+            if ((SzA == null)) {
+                this.Adapter.UpdateCommand.Parameters[62].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[62].Value = ((string)(SzA));
+            }
+            if ((rts.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[63].Value = ((double)(rts.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[63].Value = global::System.DBNull.Value;
+            }
+            if ((SzB == null)) {
+                this.Adapter.UpdateCommand.Parameters[64].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[64].Value = ((string)(SzB));
+            }
+            if ((SzC == null)) {
+                this.Adapter.UpdateCommand.Parameters[65].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[65].Value = ((string)(SzC));
+            }
+            if ((ho.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[66].Value = ((double)(ho.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[66].Value = global::System.DBNull.Value;
+            }
+            if ((Field70.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[67].Value = ((double)(Field70.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[67].Value = global::System.DBNull.Value;
+            }
+            if ((PA == null)) {
+                this.Adapter.UpdateCommand.Parameters[68].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[68].Value = ((string)(PA));
+            }
+            if ((PB == null)) {
+                this.Adapter.UpdateCommand.Parameters[69].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[69].Value = ((string)(PB));
+            }
+            if ((Field71.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[70].Value = ((double)(Field71.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[70].Value = global::System.DBNull.Value;
+            }
+            this.Adapter.UpdateCommand.Parameters[71].Value = ((int)(Original_ID1));
+            if ((Original_EDI_Std_Nomenclature == null)) {
+                this.Adapter.UpdateCommand.Parameters[72].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[73].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[72].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[73].Value = ((string)(Original_EDI_Std_Nomenclature));
+            }
+            if ((Original_AISC_MANUAL_LABEL == null)) {
+                this.Adapter.UpdateCommand.Parameters[74].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[75].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[74].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[75].Value = ((string)(Original_AISC_MANUAL_LABEL));
+            }
+            if ((Original_A.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[76].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[77].Value = ((double)(Original_A.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[76].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[77].Value = global::System.DBNull.Value;
+            }
+            if ((Original_T_F == null)) {
+                this.Adapter.UpdateCommand.Parameters[78].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[79].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[78].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[79].Value = ((string)(Original_T_F));
+            }
+            if ((Original_W.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[80].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[81].Value = ((double)(Original_W.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[80].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[81].Value = global::System.DBNull.Value;
+            }
+            if ((Original_D.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[82].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[83].Value = ((double)(Original_D.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[82].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[83].Value = global::System.DBNull.Value;
+            }
+            if ((Original_ddet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[84].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[85].Value = ((double)(Original_ddet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[84].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[85].Value = global::System.DBNull.Value;
+            }
+            if ((Original_BF.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[86].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[87].Value = ((double)(Original_BF.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[86].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[87].Value = global::System.DBNull.Value;
+            }
+            if ((Original_Ht == null)) {
+                this.Adapter.UpdateCommand.Parameters[88].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[89].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[88].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[89].Value = ((string)(Original_Ht));
+            }
+            if ((Original_OD == null)) {
+                this.Adapter.UpdateCommand.Parameters[90].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[91].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[90].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[91].Value = ((string)(Original_OD));
+            }
+            if ((Original_bfdet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[92].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[93].Value = ((double)(Original_bfdet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[92].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[93].Value = global::System.DBNull.Value;
+            }
+            if ((Original_B == null)) {
+                this.Adapter.UpdateCommand.Parameters[94].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[95].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[94].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[95].Value = ((string)(Original_B));
+            }
+            if ((Original_ID == null)) {
+                this.Adapter.UpdateCommand.Parameters[96].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[97].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[96].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[97].Value = ((string)(Original_ID));
+            }
+            if ((Original_TW.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[98].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[99].Value = ((double)(Original_TW.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[98].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[99].Value = global::System.DBNull.Value;
+            }
+            if ((Original_TF.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[100].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[101].Value = ((double)(Original_TF.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[100].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[101].Value = global::System.DBNull.Value;
+            }
+            if ((Original_twdet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[102].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[103].Value = ((double)(Original_twdet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[102].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[103].Value = global::System.DBNull.Value;
+            }
+            if ((_Original_twdet_2.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[104].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[105].Value = ((double)(_Original_twdet_2.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[104].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[105].Value = global::System.DBNull.Value;
+            }
+            if ((Original_tfdet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[106].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[107].Value = ((double)(Original_tfdet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[106].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[107].Value = global::System.DBNull.Value;
+            }
+            if ((Original_T == null)) {
+                this.Adapter.UpdateCommand.Parameters[108].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[109].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[108].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[109].Value = ((string)(Original_T));
+            }
+            if ((Original_tnom == null)) {
+                this.Adapter.UpdateCommand.Parameters[110].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[111].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[110].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[111].Value = ((string)(Original_tnom));
+            }
+            if ((Original_tdes == null)) {
+                this.Adapter.UpdateCommand.Parameters[112].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[113].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[112].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[113].Value = ((string)(Original_tdes));
+            }
+            if ((Original_K1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[114].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[115].Value = ((double)(Original_K1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[114].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[115].Value = global::System.DBNull.Value;
+            }
+            if ((Original_KDES.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[116].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[117].Value = ((double)(Original_KDES.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[116].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[117].Value = global::System.DBNull.Value;
+            }
+            if ((Original_kdet.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[118].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[119].Value = ((double)(Original_kdet.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[118].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[119].Value = global::System.DBNull.Value;
+            }
+            if ((Original_eo == null)) {
+                this.Adapter.UpdateCommand.Parameters[120].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[121].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[120].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[121].Value = ((string)(Original_eo));
+            }
+            if ((Original_X == null)) {
+                this.Adapter.UpdateCommand.Parameters[122].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[123].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[122].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[123].Value = ((string)(Original_X));
+            }
+            if ((Original_Y == null)) {
+                this.Adapter.UpdateCommand.Parameters[124].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[125].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[124].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[125].Value = ((string)(Original_Y));
+            }
+            if ((_Original_bf_2tf.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[126].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[127].Value = ((double)(_Original_bf_2tf.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[126].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[127].Value = global::System.DBNull.Value;
+            }
+            if ((Original_xp == null)) {
+                this.Adapter.UpdateCommand.Parameters[128].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[129].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[128].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[129].Value = ((string)(Original_xp));
+            }
+            if ((Original_yp == null)) {
+                this.Adapter.UpdateCommand.Parameters[130].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[131].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[130].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[131].Value = ((string)(Original_yp));
+            }
+            if ((_Original_b_t == null)) {
+                this.Adapter.UpdateCommand.Parameters[132].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[133].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[132].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[133].Value = ((string)(_Original_b_t));
+            }
+            if ((_Original_D_t == null)) {
+                this.Adapter.UpdateCommand.Parameters[134].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[135].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[134].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[135].Value = ((string)(_Original_D_t));
+            }
+            if ((_Original_h_tw.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[136].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[137].Value = ((double)(_Original_h_tw.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[136].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[137].Value = global::System.DBNull.Value;
+            }
+            if ((_Original_Ht_t == null)) {
+                this.Adapter.UpdateCommand.Parameters[138].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[139].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[138].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[139].Value = ((string)(_Original_Ht_t));
+            }
+            if ((Original_IX.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[140].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[141].Value = ((double)(Original_IX.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[140].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[141].Value = global::System.DBNull.Value;
+            }
+            if ((Original_ZX.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[142].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[143].Value = ((double)(Original_ZX.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[142].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[143].Value = global::System.DBNull.Value;
+            }
+            if ((Original_SX.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[144].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[145].Value = ((double)(Original_SX.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[144].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[145].Value = global::System.DBNull.Value;
+            }
+            if ((Original_RX.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[146].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[147].Value = ((double)(Original_RX.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[146].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[147].Value = global::System.DBNull.Value;
+            }
+            if ((Original_IY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[148].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[149].Value = ((double)(Original_IY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[148].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[149].Value = global::System.DBNull.Value;
+            }
+            if ((Original_ZY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[150].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[151].Value = ((double)(Original_ZY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[150].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[151].Value = global::System.DBNull.Value;
+            }
+            if ((Original_SY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[152].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[153].Value = ((double)(Original_SY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[152].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[153].Value = global::System.DBNull.Value;
+            }
+            if ((Original_RY.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[154].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[155].Value = ((double)(Original_RY.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[154].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[155].Value = global::System.DBNull.Value;
+            }
+            if ((Original_Iz == null)) {
+                this.Adapter.UpdateCommand.Parameters[156].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[157].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[156].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[157].Value = ((string)(Original_Iz));
+            }
+            if ((Original_J.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[158].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[159].Value = ((double)(Original_J.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[158].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[159].Value = global::System.DBNull.Value;
+            }
+            if ((Original_RZ == null)) {
+                this.Adapter.UpdateCommand.Parameters[160].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[161].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[160].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[161].Value = ((string)(Original_RZ));
+            }
+            if ((Original_Sz == null)) {
+                this.Adapter.UpdateCommand.Parameters[162].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[163].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[162].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[163].Value = ((string)(Original_Sz));
+            }
+            if ((Original_CW.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[164].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[165].Value = ((double)(Original_CW.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[164].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[165].Value = global::System.DBNull.Value;
+            }
+            if ((Original_C == null)) {
+                this.Adapter.UpdateCommand.Parameters[166].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[167].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[166].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[167].Value = ((string)(Original_C));
+            }
+            if ((Original_Wno.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[168].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[169].Value = ((double)(Original_Wno.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[168].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[169].Value = global::System.DBNull.Value;
+            }
+            if ((Original_Sw1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[170].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[171].Value = ((double)(Original_Sw1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[170].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[171].Value = global::System.DBNull.Value;
+            }
+            if ((Original_Qf.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[172].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[173].Value = ((double)(Original_Qf.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[172].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[173].Value = global::System.DBNull.Value;
+            }
+            if ((Original_Sw2 == null)) {
+                this.Adapter.UpdateCommand.Parameters[174].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[175].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[174].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[175].Value = ((string)(Original_Sw2));
+            }
+            if ((Original_Sw3 == null)) {
+                this.Adapter.UpdateCommand.Parameters[176].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[177].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[176].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[177].Value = ((string)(Original_Sw3));
+            }
+            if ((Original_H == null)) {
+                this.Adapter.UpdateCommand.Parameters[178].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[179].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[178].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[179].Value = ((string)(Original_H));
+            }
+            if ((Original_Qw.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[180].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[181].Value = ((double)(Original_Qw.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[180].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[181].Value = global::System.DBNull.Value;
+            }
+            if ((Original_R0 == null)) {
+                this.Adapter.UpdateCommand.Parameters[182].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[183].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[182].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[183].Value = ((string)(Original_R0));
+            }
+            if ((_Original_tan_α_ == null)) {
+                this.Adapter.UpdateCommand.Parameters[184].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[185].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[184].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[185].Value = ((string)(_Original_tan_α_));
+            }
+            if ((Original_Qs == null)) {
+                this.Adapter.UpdateCommand.Parameters[186].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[187].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[186].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[187].Value = ((string)(Original_Qs));
+            }
+            if ((Original_Iw == null)) {
+                this.Adapter.UpdateCommand.Parameters[188].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[189].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[188].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[189].Value = ((string)(Original_Iw));
+            }
+            if ((Original_SwA == null)) {
+                this.Adapter.UpdateCommand.Parameters[190].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[191].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[190].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[191].Value = ((string)(Original_SwA));
+            }
+            if ((Original_SwB == null)) {
+                this.Adapter.UpdateCommand.Parameters[192].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[193].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[192].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[193].Value = ((string)(Original_SwB));
+            }
+            if ((Original_SwC == null)) {
+                this.Adapter.UpdateCommand.Parameters[194].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[195].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[194].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[195].Value = ((string)(Original_SwC));
+            }
+            if ((Original_SzA == null)) {
+                this.Adapter.UpdateCommand.Parameters[196].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[197].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[196].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[197].Value = ((string)(Original_SzA));
+            }
+            if ((Original_rts.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[198].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[199].Value = ((double)(Original_rts.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[198].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[199].Value = global::System.DBNull.Value;
+            }
+            if ((Original_SzB == null)) {
+                this.Adapter.UpdateCommand.Parameters[200].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[201].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[200].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[201].Value = ((string)(Original_SzB));
+            }
+            if ((Original_SzC == null)) {
+                this.Adapter.UpdateCommand.Parameters[202].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[203].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[202].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[203].Value = ((string)(Original_SzC));
+            }
+            if ((Original_ho.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[204].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[205].Value = ((double)(Original_ho.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[204].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[205].Value = global::System.DBNull.Value;
+            }
+            if ((Original_Field70.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[206].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[207].Value = ((double)(Original_Field70.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[206].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[207].Value = global::System.DBNull.Value;
+            }
+            if ((Original_PA == null)) {
+                this.Adapter.UpdateCommand.Parameters[208].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[209].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[208].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[209].Value = ((string)(Original_PA));
+            }
+            if ((Original_PB == null)) {
+                this.Adapter.UpdateCommand.Parameters[210].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[211].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[210].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[211].Value = ((string)(Original_PB));
+            }
+            if ((Original_Field71.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[212].Value = ((object)(0));
+                this.Adapter.UpdateCommand.Parameters[213].Value = ((double)(Original_Field71.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[212].Value = ((object)(1));
+                this.Adapter.UpdateCommand.Parameters[213].Value = global::System.DBNull.Value;
+            }
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
+            if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                this.Adapter.UpdateCommand.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    this.Adapter.UpdateCommand.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+    }
+}
+#pragma warning restore 1591
