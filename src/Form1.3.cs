@@ -7,7 +7,6 @@ namespace Steel_db
 {
     public partial class Form1 : Form
     {
-        private static string Units;
         private void UPN_dataGridView_MouseEnter(object sender, EventArgs e)
         {
             // Hovering over a table makes it the current selection: its shape code and grid become
@@ -110,7 +109,7 @@ namespace Steel_db
         /// </summary>
         private DataView LimitRows(EnumerableRowCollection<DataRow> rows)
         {   
-            if (Origin != "BasePl" && Demo == "y")
+            if (Origin != "BasePl" && b == "y")
             {
                 // The limit depends on the unit system: 14 for US units and 360 for any other
                 // value.

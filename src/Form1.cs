@@ -67,8 +67,8 @@ namespace Steel_db
             Units = units;
             String EU_SectionType = "W";
             DataGridView dg = wDataGridView;
-            //Hide tabs
-            foreach (TabPage tab in tabControl.TabPages)
+            //Hide tabs (over a copy: Mono's TabPageCollection enumerates the live list)
+            foreach (TabPage tab in new System.Collections.ArrayList(tabControl.TabPages))
             {
                 // In the EU database only tabs tagged "EU" stay, and the opening grid becomes IPN
                 // instead of W. Otherwise the tabs tagged "EU" are removed. Untagged tabs count as
