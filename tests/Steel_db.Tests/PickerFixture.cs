@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.Odbc;
 using System.Reflection;
 using System.Windows.Forms;
@@ -23,6 +24,33 @@ namespace Steel_db.Tests
             return form;
         }
 
+        /// <summary>Shows the form as a host does and acts on it once it is up.</summary>
+        public static DialogResult ShowDialog(Form1 form, Action<Form1> act)
+        {
+            Exception error = null;
+            form.Shown += (s, e) =>
+            {
+                try { act(form); }
+                catch (Exception ex) { error = ex; form.Close(); }
+            };
+            var result = form.ShowDialog();
+            if (error != null)
+                throw error;
+            return result;
+        }
+
+        /// <summary>Clicks the row of a grid that holds the label, then hovers the grid.</summary>
+        public static DataGridView Choose(Form1 form, string gridName, string label)
+        {
+            var grid = Field<DataGridView>(form, gridName);
+            foreach (DataGridViewRow row in grid.Rows)
+                if (label.Equals(row.Cells[0].Value))
+                    grid.CurrentCell = row.Cells[0];
+            Assert.Equal(label, grid.CurrentRow.Cells[0].Value);
+            Enter(grid);
+            return grid;
+        }
+
         public static T Field<T>(Form1 form, string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
@@ -38,13 +66,27 @@ namespace Steel_db.Tests
         public static int Execute(string sql, params object[] values)
         {
             using (var connection = new OdbcConnection(UserSettings.ConnectionString))
-            using (var command = new OdbcCommand(sql, connection))
+            using (var command = Command(sql, connection, values))
             {
-                foreach (var value in values)
-                    command.Parameters.AddWithValue("p", value);
                 connection.Open();
                 return command.ExecuteNonQuery();
             }
+        }
+
+        public static DataTable Query(string sql, params object[] values)
+        {
+            var table = new DataTable();
+            using (var connection = new OdbcConnection(UserSettings.ConnectionString))
+                new OdbcDataAdapter(Command(sql, connection, values)).Fill(table);
+            return table;
+        }
+
+        static OdbcCommand Command(string sql, OdbcConnection connection, object[] values)
+        {
+            var command = new OdbcCommand(sql, connection);
+            foreach (var value in values)
+                command.Parameters.AddWithValue("p", value ?? DBNull.Value);
+            return command;
         }
     }
 }
