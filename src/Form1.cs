@@ -132,13 +132,14 @@ namespace Steel_db
             string searchstrinmm = "(mm";
             string searchstrinplf = "(plf";
             string searchstrinkgm = "(kgm";
-            // For US units the length direction is reversed, so "(mm" headers become "(in".
+            // For US units both directions are reversed, so "(mm" headers become "(in" and "(kgm"
+            // become "(plf".
             if (Units=="us")
             {
                 searchstrinft = "(mm";
                 searchstrinmm = "(in";
-                searchstrinkgm = "(kgm";
-                searchstrinplf = "(plf";
+                searchstrinkgm = "(plf";
+                searchstrinplf = "(kgm";
             }
             // The EU database overrides both branches above. Its headers are matched on "(cm" and
             // "(kg/m" rather than "(mm" and "(kgm".
@@ -148,8 +149,8 @@ namespace Steel_db
                 {
                     searchstrinft = "(cm";
                     searchstrinmm = "(in";
-                    searchstrinkgm = "(kg/m";
-                    searchstrinplf = "(plf";
+                    searchstrinkgm = "(plf";
+                    searchstrinplf = "(kg/m";
                 }
                 else
                 {
@@ -157,8 +158,8 @@ namespace Steel_db
                     // "(kg/m".
                     searchstrinft = "(in";
                     searchstrinmm = "(cm";
-                    searchstrinkgm = "(plf";
-                    searchstrinplf = "(kg/m";
+                    searchstrinkgm = "(kg/m";
+                    searchstrinplf = "(plf";
                 }
             }
             // Each grid is handled on its own. A grid added to the form keeps its designer headers
