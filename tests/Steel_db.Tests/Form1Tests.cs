@@ -13,7 +13,7 @@ namespace Steel_db.Tests
         static DataRow Section(string type)
         {
             return Picker.Query("SELECT * FROM US15_us WHERE Type = ? ORDER BY ID1", type).Rows.Cast<DataRow>()
-                .Where(r => type != "W" || int.Parse(r["AISC_Manual_Label"].ToString().Split('X')[0].Substring(1)) <= 14).ElementAt(1);
+                .Where(r => type != "W" || Picker.Depth(r["AISC_Manual_Label"]) <= 14).ElementAt(1);
         }
 
         [Theory]

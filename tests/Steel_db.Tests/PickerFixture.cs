@@ -51,6 +51,12 @@ namespace Steel_db.Tests
             return grid;
         }
 
+        /// <summary>The depth in a W label: 14 for "W14X90", 360 for "W360X134".</summary>
+        public static int Depth(object label)
+        {
+            return int.Parse(label.ToString().Split('X')[0].Substring(1));
+        }
+
         public static T Field<T>(Form1 form, string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

@@ -48,14 +48,13 @@ namespace Steel_db.Tests
         [InlineData("us", "n", "PickSection", int.MaxValue)]
         public void TrialListsOnlyBeamsUpToTheLimit(string units, string demo, string origin, int limit)
         {
-            Func<object, int> depth = label => int.Parse(label.ToString().Split('X')[0].Substring(1));
-            var all = Picker.Query("SELECT AISC_Manual_Label FROM US15_" + units + " WHERE Type = 'W'").Rows.Cast<System.Data.DataRow>().Select(r => depth(r[0])).ToList();
+            var all = Picker.Query("SELECT AISC_Manual_Label FROM US15_" + units + " WHERE Type = 'W'").Rows.Cast<System.Data.DataRow>().Select(r => Picker.Depth(r[0])).ToList();
             Assert.Contains(all, d => d > (units == "us" ? 14 : 360));
             UserSettings.SectionDatabase = "US15";
             using (var form = new Form1(units) { Shape = "W", Section = "", Origin = origin, Demo = demo })
             {
                 form.Show();
-                var shown = Picker.Field<DataGridView>(form, "wDataGridView").Rows.Cast<DataGridViewRow>().Select(r => depth(r.Cells[0].Value)).ToList();
+                var shown = Picker.Field<DataGridView>(form, "wDataGridView").Rows.Cast<DataGridViewRow>().Select(r => Picker.Depth(r.Cells[0].Value)).ToList();
                 Assert.Equal(all.Where(d => d <= limit).OrderBy(d => d), shown.OrderBy(d => d));
             }
         }
