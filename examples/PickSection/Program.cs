@@ -27,6 +27,8 @@ namespace PickSection
             form.Origin = args.Length > 4 ? args[4] : "PickSection";
             // This example stands in for a trial host.
             form.Demo = "y";
+            // A refused section throws from OK's click; print why and keep the dialog open.
+            Application.ThreadException += (sender, e) => Console.WriteLine(e.Exception.Message);
             if (form.ShowDialog() != DialogResult.OK)
             {
                 Console.WriteLine("Cancelled");
