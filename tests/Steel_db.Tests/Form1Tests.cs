@@ -68,7 +68,7 @@ namespace Steel_db.Tests
         {
             var row = Section(shape);
             var label = (string)row["AISC_Manual_Label"];
-            var form = new Form1("us") { Shape = shape, Section = label, Origin = "PickSection", Demo = "y" };
+            var form = Picker.Create("us", "US15", shape, label);
             var result = Picker.ShowDialog(form, f =>
             {
                 Picker.Choose(f, gridName, label);
@@ -115,7 +115,7 @@ namespace Steel_db.Tests
         [Fact]
         public void CancelClosesWithCancel()
         {
-            var form = new Form1("us") { Shape = "W", Section = "W14X90", Demo = "y" };
+            var form = Picker.Create("us", "US15", "W", "W14X90");
             var result = Picker.ShowDialog(form, f => Picker.Field<Button>(f, "Cancelbutton").PerformClick());
             Assert.Equal(DialogResult.Cancel, result);
             form.Dispose();

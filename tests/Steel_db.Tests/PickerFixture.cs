@@ -15,10 +15,16 @@ namespace Steel_db.Tests
     /// <summary>Opens Form1 the way PickSection does and reaches its controls.</summary>
     static class Picker
     {
-        public static Form1 Open(string units, string database, string shape, string section, string origin = "PickSection")
+        /// <summary>Builds Form1 as PickSection does, before it is shown.</summary>
+        public static Form1 Create(string units, string database, string shape, string section, string origin = "PickSection")
         {
             UserSettings.SectionDatabase = database;
-            var form = new Form1(units) { Shape = shape, Section = section, Origin = origin, Demo = "y" };
+            return new Form1(units) { Shape = shape, Section = section, Origin = origin, Demo = "y" };
+        }
+
+        public static Form1 Open(string units, string database, string shape, string section, string origin = "PickSection")
+        {
+            var form = Create(units, database, shape, section, origin);
             form.Show();
             Application.DoEvents();
             return form;
